@@ -1,0 +1,31 @@
+using System;
+using System.Globalization;
+using GeneXus.Application;
+using GeneXus.Programs;
+using GeneXus.Utils;
+
+// The example caller: dotnet run --project example -- fecha 2026-03-05 | dgi 2026-12-11T10:20:30-03:00 | moneda USD
+switch ( args.Length > 1 ? args[0] : "" )
+{
+   case "fecha" :
+      new prcconvertirfechadateastringnum( ).execute( DateTime.Parse( args[1], CultureInfo.InvariantCulture ), out string fecha ) ;
+      Console.WriteLine( fecha ) ;
+      break ;
+   case "dgi" :
+      GxContext context = new GxContext( ) ;
+      new prcstringdgiafechav2( context ).execute( args[1], out DateTime fechaHora ) ;
+      Console.WriteLine( fechaHora.ToString( "yyyy-MM-dd", CultureInfo.InvariantCulture ) ) ;
+      foreach ( SdtMessages_Message message in context.GX_msglist )
+      {
+         Console.WriteLine( message.gxTpr_Description ) ;
+      }
+      break ;
+   case "moneda" :
+      new prcmonedavalida( ).execute( args[1], out bool error ) ;
+      Console.WriteLine( error ? args[1] + " is no DGI currency code" : args[1] + " is a DGI currency code" ) ;
+      break ;
+   default :
+      Console.Error.WriteLine( "usage: fecha YYYY-MM-DD | dgi YYYY-MM-DD... | moneda CODE" ) ;
+      return 1 ;
+}
+return 0 ;
