@@ -4,7 +4,7 @@ using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Utils;
 
-// The example caller: dotnet run --project example -- fecha 2026-03-05 | dgi 2026-12-11T10:20:30-03:00 | moneda USD
+// The example caller: dotnet run --project example -- fecha 2026-03-05 | dgi 2026-12-11T10:20:30-03:00 | moneda USD | leercorreos 1
 switch ( args.Length > 1 ? args[0] : "" )
 {
    case "fecha" :
@@ -24,8 +24,12 @@ switch ( args.Length > 1 ? args[0] : "" )
       new prcmonedavalida( ).execute( args[1], out bool error ) ;
       Console.WriteLine( error ? args[1] + " is no DGI currency code" : args[1] + " is a DGI currency code" ) ;
       break ;
+   case "leercorreos" :
+      new prcleercorreos( ).execute( long.Parse( args[1] ) ) ;
+      Console.WriteLine( "mails imported for company " + args[1] ) ;
+      break ;
    default :
-      Console.Error.WriteLine( "usage: fecha YYYY-MM-DD | dgi YYYY-MM-DD... | moneda CODE" ) ;
+      Console.Error.WriteLine( "usage: fecha YYYY-MM-DD | dgi YYYY-MM-DD... | moneda CODE | leercorreos EmpresaId" ) ;
       return 1 ;
 }
 return 0 ;
