@@ -5,6 +5,7 @@ using GeneXus.Programs;
 using GeneXus.Utils;
 
 // The example caller: dotnet run --project example -- fecha 2026-03-05 | dgi 2026-12-11T10:20:30-03:00 | moneda USD | leercorreos 1
+//    | factura 1 2026-12-01 5
 switch ( args.Length > 1 ? args[0] : "" )
 {
    case "fecha" :
@@ -28,8 +29,20 @@ switch ( args.Length > 1 ? args[0] : "" )
       new prcleercorreos( ).execute( long.Parse( args[1] ) ) ;
       Console.WriteLine( "mails imported for company " + args[1] ) ;
       break ;
+   case "factura" :
+      facturaelectronica_bc factura = new facturaelectronica_bc( new GxContext( ) ) ;
+      factura.A1EmpresaId = long.Parse( args[1] ) ;
+      factura.A2FEFechaAlta = DateTime.Parse( args[2], CultureInfo.InvariantCulture ) ;
+      factura.A3FECabId = long.Parse( args[3] ) ;
+      factura.ScanKeyStart0173( ) ;
+      Console.WriteLine( "RcdFound73 " + factura.RcdFound73 ) ;
+      if ( factura.RcdFound73 == 1 )
+      {
+         Console.WriteLine( $"{factura.A5FEIDDocSerie} {factura.A6FEIDDocNro} {factura.A34FETOTTpoMoneda} {factura.A48FETOTMntTotal} {factura.A28FERECRznSocRecep}" ) ;
+      }
+      break ;
    default :
-      Console.Error.WriteLine( "usage: fecha YYYY-MM-DD | dgi YYYY-MM-DD... | moneda CODE | leercorreos EmpresaId" ) ;
+      Console.Error.WriteLine( "usage: fecha YYYY-MM-DD | dgi YYYY-MM-DD... | moneda CODE | leercorreos EmpresaId | factura EmpresaId FEFechaAlta FECabId" ) ;
       return 1 ;
 }
 return 0 ;
