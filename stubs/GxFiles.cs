@@ -18,7 +18,6 @@ namespace GeneXus.Utils
 
       public string Source
       {
-         get => path ;
          set => path = Path.Combine( basePath, value ) ;
       }
 
@@ -57,7 +56,6 @@ namespace GeneXus.Utils
 
       public string Source
       {
-         get => path ;
          set => path = Path.Combine( basePath, value ) ;
       }
 
