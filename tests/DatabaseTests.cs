@@ -109,14 +109,14 @@ public class DatabaseTests : IDisposable
    [Fact]
    public void ScanKeyLoadsTheInvoiceOfTheKeyOnly( )
    {
-      Sql( "INSERT INTO FacturaElectronica (EmpresaId, FEFechaAlta, FECabId, FEIDDocSerie, FEIDDocNro, FEIDDocFchEmis, FETOTMntTotal, FEPDFName) VALUES (1, '2026-12-01 00:00:00', 5, 'A', 1234, '2026-11-30 00:00:00', 1220.5, 'a.pdf')" ) ;
+      Sql( "INSERT INTO FacturaElectronica (EmpresaId, FEFechaAlta, FECabId, FEIDDocSerie, FEIDDocNro, FEIDDocFchEmis, FETOTMntTotal, FEPDFName, FEQRImageName, FEQRImageType) VALUES (1, '2026-12-01 00:00:00', 5, 'A', 1234, '2026-11-30 00:00:00', 1220.5, 'a.pdf', 'qr', 'png')" ) ;
       facturaelectronica_bc factura = new facturaelectronica_bc( new GxContext( ) ) ;
       factura.A1EmpresaId = 1 ;
       factura.A2FEFechaAlta = new DateTime( 2026, 12, 1 ) ;
       factura.A3FECabId = 5 ;
       factura.ScanKeyStart0173( ) ;
       Assert.Equal( 1, factura.RcdFound73 ) ;
-      Assert.Equal( ("A", 1234L, new DateTime( 2026, 11, 30 ), 1220.5m, "a.pdf"), (factura.A5FEIDDocSerie, factura.A6FEIDDocNro, factura.A7FEIDDocFchEmis, factura.A48FETOTMntTotal, factura.A421FEPDFName) ) ;
+      Assert.Equal( ("A", 1234L, new DateTime( 2026, 11, 30 ), 1220.5m, "a.pdf", "qr", "png"), (factura.A5FEIDDocSerie, factura.A6FEIDDocNro, factura.A7FEIDDocFchEmis, factura.A48FETOTMntTotal, factura.A421FEPDFName, factura.A314FEQRImage_Filename, factura.A314FEQRImage_Filetype) ) ;
       Assert.True( factura.n34FETOTTpoMoneda ) ;
       Assert.False( factura.n5FEIDDocSerie ) ;
       factura.A3FECabId = 6 ;

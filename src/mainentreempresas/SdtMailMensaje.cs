@@ -7,7 +7,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
    /* The MailMensaje business component: Save inserts the mail with the company's next
-      MailMensajeId and one MailMensajeAdjuntos row per item of Adjuntos. */
+      MailMensajeId and, once the mail is in, one MailMensajeAdjuntos row per item of Adjuntos. */
    public class SdtMailMensaje
    {
       public SdtMailMensaje(IGxContext context)
@@ -49,6 +49,7 @@ namespace GeneXus.Programs
          /* Using cursor BC002C3 */
          pr_default.execute(1, new Object[] { gxTpr_Empresaid, A282MailMensajeId, gxTpr_Mailmensajeuniqueid, gxTpr_Mailmensajefrom, gxTpr_Mailmensajeto, gxTpr_Mailmensajefechahoraenvio, gxTpr_Mailmensajefechahorarecepcion, gxTpr_Mailmensajeentradasalida, gxTpr_Mailmensajeprocesado, gxTpr_Mailmensajesubject, gxTpr_Mailmensajebodyhtml });
          CheckInsert(1, "MailMensaje");
+         if (AnyError == 1) return;
          foreach (SdtMailMensaje_Adjuntos AV1Adjunto in gxTpr_Adjuntos)
          {
             /* Using cursor BC002C4 */

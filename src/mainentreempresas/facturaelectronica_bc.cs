@@ -213,13 +213,13 @@ namespace GeneXus.Programs
 				n384FERespuestaConfirmada = BC000141_n384FERespuestaConfirmada[0] ;
 				A315FEQRImageName = BC000141_A315FEQRImageName[0] ;
 				n315FEQRImageName = BC000141_n315FEQRImageName[0] ;
-				A314FEQRImage_Filetype = A315FEQRImageName;
+				A314FEQRImage_Filename = A315FEQRImageName;
 				A422FEPDFType = BC000141_A422FEPDFType[0] ;
 				n422FEPDFType = BC000141_n422FEPDFType[0] ;
 				A420FEPDF_Filetype = A422FEPDFType;
 				A316FEQRImageType = BC000141_A316FEQRImageType[0] ;
 				n316FEQRImageType = BC000141_n316FEQRImageType[0] ;
-				A314FEQRImage_Filename = A316FEQRImageType;
+				A314FEQRImage_Filetype = A316FEQRImageType;
 				A421FEPDFName = BC000141_A421FEPDFName[0] ;
 				n421FEPDFName = BC000141_n421FEPDFName[0] ;
 				A420FEPDF_Filename = A421FEPDFName;
