@@ -49,7 +49,10 @@ namespace GeneXus.Programs
          /* Using cursor BC002C3 */
          pr_default.execute(1, new Object[] { gxTpr_Empresaid, A282MailMensajeId, gxTpr_Mailmensajeuniqueid, gxTpr_Mailmensajefrom, gxTpr_Mailmensajeto, gxTpr_Mailmensajefechahoraenvio, gxTpr_Mailmensajefechahorarecepcion, gxTpr_Mailmensajeentradasalida, gxTpr_Mailmensajeprocesado, gxTpr_Mailmensajesubject, gxTpr_Mailmensajebodyhtml });
          CheckInsert(1, "MailMensaje");
-         if (AnyError == 1) return;
+         if (AnyError == 1)
+         {
+            return;
+         }
          foreach (SdtMailMensaje_Adjuntos AV1Adjunto in gxTpr_Adjuntos)
          {
             /* Using cursor BC002C4 */
