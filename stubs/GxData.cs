@@ -184,7 +184,7 @@ namespace GeneXus.Data.NTier
             cmd.ExecuteNonQuery( ) ;
             status = 0 ;
          }
-         catch ( SqliteException e ) when ( e.SqliteErrorCode == 19 )
+         catch ( SqliteException e ) when ( e.SqliteErrorCode == SQLitePCL.raw.SQLITE_CONSTRAINT )
          {
             status = 1 ;
          }
